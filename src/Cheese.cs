@@ -1,0 +1,38 @@
+using ClassLibrary1;
+
+namespace ClassLibrary1
+{
+    public partial class Cheese : AbstractHamburger
+    {
+        public Cheese(IHamburger pHamberger)
+        {
+            m_Hamburger = pHamberger;
+        }
+
+        public static string Name
+        {
+            get
+            {
+                return "チーズ";
+            }
+        }
+
+        public override string Discription
+        {
+            get
+            {
+                return string.Concat(Name, m_Hamburger.Discription);
+            }
+        }
+
+        public override int GetCalorie()
+        {
+            return checked(70 + m_Hamburger.GetCalorie());
+        }
+
+        public override int GetPrice()
+        {
+            return checked(75 + m_Hamburger.GetPrice());
+        }
+    }
+}
