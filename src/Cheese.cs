@@ -4,6 +4,8 @@ namespace ClassLibrary1
 {
     public partial class Cheese : AbstractHamburger
     {
+        private IHamburger m_Hamburger;
+
         public Cheese(IHamburger pHamberger)
         {
             m_Hamburger = pHamberger;
