@@ -6,9 +6,9 @@ namespace ClassLibrary1
     {
         private IHamburger m_Hamburger;
 
-        public Teriyaki(IHamburger pHamberger)
+        public Teriyaki(IHamburger pHamburger)
         {
-            m_Hamburger = pHamberger;
+            m_Hamburger = pHamburger;
         }
 
         public static string Name
