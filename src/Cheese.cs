@@ -2,7 +2,7 @@ using ClassLibrary1;
 
 namespace ClassLibrary1
 {
-    public partial class Cheese : AbstractHamburger
+    public class Cheese : AbstractHamburger
     {
         private IHamburger m_Hamburger;
 
